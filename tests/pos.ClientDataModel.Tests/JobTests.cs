@@ -24,11 +24,13 @@ namespace pos.ClientDataModel.Tests
         void Fill(DataSet ds, string table, params (string Column, object Value)[] cells)
         {
             DataRow row = ds.Tables[table].NewRow();
+            int index = ds.Tables[table].Rows.Count;
             foreach (var (column, value) in cells)
+            {
                 row[column] = value;
+                filled.Add((ds, table, index, column, value));
+            }
             ds.Tables[table].Rows.Add(row);
-            foreach (var (column, value) in cells)
-                filled.Add((ds, table, ds.Tables[table].Rows.Count - 1, column, value));
         }
 
         // WriteXml, then ReadXml into a new T; each table keeps its rows and each value set comes back as it was set.
