@@ -22,6 +22,8 @@ namespace pos.ClientDataModel.Example
                 {
                     // The argument's text goes in as it is: the typed columns convert and check it.
                     string[] parts = arg.Split(':');
+                    if (parts.Length < 3)
+                        throw new ArgumentException("Expected SKU:QTY:PRICE, not <" + arg + ">.");
                     DataRow line = lineTable.NewRow();
                     line[td_saled_dtData.m_ref_no] = refNo;
                     line[td_saled_dtData.m_line] = lineTable.Rows.Count + 1;

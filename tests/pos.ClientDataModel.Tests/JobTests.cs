@@ -86,6 +86,9 @@ namespace pos.ClientDataModel.Tests
             Fill(ysPayments, td_saled_dt1ysData.mTableTcSaledDt1ys, (td_saled_dt1ysData.m_ref_no, "R001"), (td_saled_dt1ysData.m_line, 1),
                 (td_saled_dt1ysData.m_payway, "CARD"), (td_saled_dt1ysData.m_paynum, 229.00m), (td_saled_dt1ysData.m_isChange, (short)1));
             RoundTrip(ysPayments);
+
+            // The example records a sale from SKU:QTY:PRICE arguments; one without its price is reported, not a crash.
+            Assert.Equal(1, Example.Program.Main(new[] { "A001:2" }));
         }
 
         [Fact]
