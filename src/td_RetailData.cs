@@ -39,7 +39,6 @@ namespace pos.ClientDataModel
             oData.Columns.Add(td_RetailData.m_payamount ,typeof(decimal));
 
             base.Tables.Add(oData);
-            oData = null;
             oData = new DataTable(td_RetailData.mTableTcSaledDt);
 
             oData.Columns.Add(td_RetailData.m_ref_no ,typeof(string));
@@ -49,7 +48,6 @@ namespace pos.ClientDataModel
             oData.Columns.Add(td_RetailData.m_amount ,typeof(decimal));
 
             base.Tables.Add(oData);
-            oData = null;
             oData = new DataTable(td_RetailData.mTableTcSaledDt1);
 
             oData.Columns.Add(td_RetailData.m_payway ,typeof(string));

@@ -155,7 +155,6 @@ namespace pos.ClientDataModel
             oData.Columns.Add("store", typeof(string));
             base.Tables.Add(oData);
 
-            oData = null;
             oData = new DataTable(td_saled_dtData.mTableRetailQuery);
 
             oData.Columns.Add(td_saled_dtData.m_ref_no, typeof(string));
